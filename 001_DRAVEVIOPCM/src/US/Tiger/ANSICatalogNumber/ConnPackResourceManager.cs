@@ -70,7 +70,7 @@ namespace DRAVEVIO.PCM.US.Tiger.ANSICatalogNumber
 
         // Always ends in a separator, because LoadResourceFile appends the file name directly
         // without Path.Combine.
-        m_languagePath = Path.Combine(value, "Language support\\");
+        m_languagePath = Path.Combine(value, "Language support" + Path.DirectorySeparatorChar);
       }
     }
 
@@ -278,9 +278,9 @@ namespace DRAVEVIO.PCM.US.Tiger.ANSICatalogNumber
         branchList = nextBranchList;
       }
       // Derive path from found assembly
-      string[] pieces = Path.GetDirectoryName(fileOriginAssembly.Location).Split('\\');
+      string[] pieces = Path.GetDirectoryName(fileOriginAssembly.Location).Split(Path.DirectorySeparatorChar);
       // Drops the last two folders; for example C:\A\B\bin\x64 becomes C:\A\B.
-      string languagePath = string.Join("\\", pieces, 0, pieces.Length - 2);
+      string languagePath = string.Join(Path.DirectorySeparatorChar, pieces, 0, pieces.Length - 2);
       return languagePath;
     }
 
