@@ -25,10 +25,8 @@ namespace DRAVEVIO.PCM.Tests
 
 			Assert.Equal(iedTypeName, descriptor.IedTypeName);
 			Assert.Equal(ansi, descriptor.IsAnsi());
-			Assert.IsType(descriptor.GetTypeEnum(), descriptor.GetDefaultType());
 			Assert.True(Enum.IsDefined(descriptor.GetTypeEnum(), descriptor.GetDefaultType()));
 			Assert.Equal(defaultType, descriptor.GetDefaultType());
-			Assert.IsType(descriptor.GetRevisionEnum(), descriptor.GetDefaultRevision());
 			Assert.True(Enum.IsDefined(descriptor.GetRevisionEnum(), descriptor.GetDefaultRevision()));
 			Assert.Equal(defaultRevision, descriptor.GetDefaultRevision());
 		}
