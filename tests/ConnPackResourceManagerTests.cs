@@ -41,6 +41,9 @@ namespace DRAVEVIO.PCM.Tests
 			ConnPackResourceManager manager = new ConnPackResourceManager("Strings");
 			Assert.Equal("Hallo", manager.GetString("Greeting", new CultureInfo("de-AT")));
 			Assert.Equal("Hello\nworld", manager.GetString("Greeting", new CultureInfo("fr-FR")));
+
+			// The files read are closed again, so they can be rewritten at once.
+			WriteResources("Strings.de", "Greeting", "Hallo");
 		}
 
 		[Fact]

@@ -205,7 +205,7 @@ namespace DRAVEVIO.PCM.US.Tiger.ANSICatalogNumber
 
         try
         {
-          ResourceReader reader = new ResourceReader(resourceFilePath);
+          using ResourceReader reader = new ResourceReader(resourceFilePath);
 
           foreach (DictionaryEntry entry in reader)
           {
