@@ -4,7 +4,7 @@ namespace DRAVEVIO.PCM.ObjectTypes.FI
 
 	public class PropertyDescriptors : PropertyDescriptorsREF615A
 	{
-		public new const string Name = "REF615A";
+		public const string Name = "REF615A";
 		public const string IedType = "REF615";
 
 		static string buildTest = null;
